@@ -16,6 +16,7 @@ namespace RalvaRix
     {
         #region Fields   
         IRibbonUI ribbon;
+        ThisAddIn plugin;
         ConfirmationPage objConfirmationPage;
         private TextBox txtHiddenGuid;
         private TextBox txtHiddenFileIndex;

@@ -6,7 +6,7 @@ namespace RalvaRix
     /// Holds a hearing's fields for XML and JSON output. The property names become the element and
     /// member names. Date and time are held as already formatted strings.
     /// </summary>
-    class ExportPDFData
+    public class ExportPDFData
     {
 
         public ExportPDFData() { }

@@ -217,7 +217,7 @@ namespace RalvaRix
                 // user is pointed to the settings form.
                 if (!string.IsNullOrEmpty(Host) && !string.IsNullOrEmpty(Port) && !string.IsNullOrEmpty(DatabaseName) && !string.IsNullOrEmpty(Table) && !string.IsNullOrEmpty(Username) && !string.IsNullOrEmpty(Password))
                 {
-                    string myConnectionString = "SERVER=" + Host + ";" + "DATABASE=" + DatabaseName + ";" + "UID=" + Username + ";" + "PASSWORD=" + Password + ";";                   
+                    string myConnectionString = "SERVER=" + Host + ";" + "PORT=" + Port + ";" + "DATABASE=" + DatabaseName + ";" + "UID=" + Username + ";" + "PASSWORD=" + Password + ";";                   
                     // Only existence matters here. Any row with this order id turns the save into
                     // an update.
                     string SelectCommand = "SELECT * from " + DatabaseName + "." + Table + " WHERE order_id =@order_id";
@@ -284,7 +284,7 @@ namespace RalvaRix
             {
                 if (!string.IsNullOrEmpty(Host) && !string.IsNullOrEmpty(Port) && !string.IsNullOrEmpty(DatabaseName) && !string.IsNullOrEmpty(Table) && !string.IsNullOrEmpty(Username) && !string.IsNullOrEmpty(Password))
                 {
-                    string myConnectionString = "SERVER=" + Host + ";" + "DATABASE=" + DatabaseName + ";" + "UID=" + Username + ";" + "PASSWORD=" + Password + ";";                   
+                    string myConnectionString = "SERVER=" + Host + ";" + "PORT=" + Port + ";" + "DATABASE=" + DatabaseName + ";" + "UID=" + Username + ";" + "PASSWORD=" + Password + ";";                   
                     string SelectCommand = "SELECT * from " + DatabaseName + "." + Table + " WHERE order_id =@order_id";
                     string InsertQuery = "insert into " + DatabaseName + "." + Table + "(order_id,case_name,type_of_matter,hearing_type,case_number,internal_case_id,date,time,location,in_attendance,covering_attorney,next_hearing_date,next_hearing_time,dismissed,outcome,judgement_entered,judgement_amount,sale_date,sale_time,order_status,opposing_arguments,my_arguments,judges_instructions,hours_spent,order_entered_by,file_paralegal,file_attorney,created) values(@order_id,@case_name,@type_of_matter,@hearing_type,@case_number,@internal_case_id,@date,@time,@location,@in_attendance,@covering_attorney,@next_hearing_date,@next_hearing_time,@dismissed,@outcome,@judgement_entered,@judgement_amount,@sale_date,@sale_time,@order_status,@opposing_arguments,@my_arguments,@judges_instructions,@hours_spent,@order_entered_by,@file_paralegal,@file_attorney,@created);";
                     string UpdateQuery = "update " + DatabaseName + "." + Table + " set case_name=@case_name,type_of_matter=@type_of_matter,hearing_type=@hearing_type,case_number=@case_number,internal_case_id=@internal_case_id,date=@date,time=@time,location=@location,in_attendance=@in_attendance,covering_attorney=@covering_attorney,next_hearing_date=@next_hearing_date,next_hearing_time=@next_hearing_time,dismissed=@dismissed,outcome=@outcome,judgement_entered=@judgement_entered,judgement_amount=@judgement_amount,sale_date=@sale_date,sale_time=@sale_time,order_status=@order_status,opposing_arguments=@opposing_arguments,my_arguments=@my_arguments,judges_instructions=@judges_instructions,hours_spent=@hours_spent,order_entered_by=@order_entered_by,file_paralegal=@file_paralegal,file_attorney=@file_attorney,modified=@modified where order_id=@order_id;";
@@ -393,8 +393,8 @@ namespace RalvaRix
             mm.Body = "Operating System Version: " + OSVersion + "<br /><br />Exception: " + Exception + "<br /><br />Process: " + Process + "<br /><br />Outlook: " + OutlookVersion + "<br /><br />Stack Trace: " + StackTrace + "<br /><br />";
             mm.IsBodyHtml = true;
             SmtpClient smtp = new SmtpClient();
-            smtp.Host = "smtp.gmail.com";
-            smtp.Port = 587; // 587 is the standrd port for SMTP services
+            smtp.Host = ConfigurationManager.AppSettings["SmtpHost"];
+            smtp.Port = Convert.ToInt32(ConfigurationManager.AppSettings["SmtpPort"]);
             smtp.UseDefaultCredentials = false;
             smtp.Credentials = new System.Net.NetworkCredential("sender@mailer.example", "<SMTP_PASSWORD>");
             smtp.EnableSsl = true;

@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+
 namespace RalvaRix
 {
     /// <summary>
@@ -38,6 +41,45 @@ namespace RalvaRix
         public string OrderEnterBy { get; set; }
         public string FileParalegal { get; set; }
         public string FileAttorney { get; set; }
+
+        /// <summary>
+        /// The labels of the email's "Label: value" lines, as MMCConfirmationForm shows them.
+        /// </summary>
+        static readonly Dictionary<string, string> PropertyByLabel = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "Order ID", "OrderId" },
+            { "Case Name", "CaseName" },
+            { "Type of Matter", "TypeOfMatter" },
+            { "Hearing Type", "HearingType" },
+            { "Case Number", "CaseNumber" },
+            { "Internal Case ID", "InternalCaseId" },
+            { "Date", "Date" },
+            { "Time", "Time" },
+            { "Location", "Location" },
+            { "In Attendance", "InAttendance" },
+            { "Covering Attorney", "CoveringAttorney" },
+            { "Next Hearing Date", "NextHearingDate" },
+            { "Next Hearing Time", "NextHearingTime" },
+            { "Dismissed", "Dismissed" },
+            { "Outcome", "Outcome" },
+            { "Judgment Entered", "JudgementEntered" },
+            { "Judgment Amount", "JudgementAmount" },
+            { "Sale Date", "SaleDate" },
+            { "Sale Time", "SaleTime" },
+            { "Order Status", "OrderStatus" },
+            { "Time Spent", "TimeSpent" },
+            { "Opposing Arguments", "OpposingArgument" },
+            { "My Argument", "MyArgument" },
+            { "Judges Instructions", "JudgesInstructions" },
+            { "Order Entered by", "OrderEnterBy" },
+            { "File Paralegal", "FileParalegal" },
+            { "File Attorney", "FileAttorney" },
+        };
+
+        public static ParsedEmailData Parse(string body)
+        {
+            return LabelParser.Parse<ParsedEmailData>(body, PropertyByLabel);
+        }
 
         /// <summary>
         /// Nothing is assigned here, so every property stays null until set, and null remains

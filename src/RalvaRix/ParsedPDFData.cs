@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+
 namespace RalvaRix
 {
     /// <summary>
@@ -6,6 +9,29 @@ namespace RalvaRix
     /// </summary>
     public class ParsedPDFData
     {
+        /// <summary>
+        /// The labels of the notice's "Label: value" lines, for the fields that ConfirmationPage
+        /// shows.
+        /// </summary>
+        static readonly Dictionary<string, string> PropertyByLabel = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "Case Name", "CaseName" },
+            { "Case Number", "CaseNumber" },
+            { "Judge", "Judge" },
+            { "Hearing Date", "HearingDate" },
+            { "Time", "Time" },
+            { "Address", "Address" },
+            { "City", "City" },
+            { "State", "State" },
+            { "Zip", "Zip" },
+            { "Room", "Room" },
+        };
+
+        public static ParsedPDFData Parse(string text)
+        {
+            return LabelParser.Parse<ParsedPDFData>(text, PropertyByLabel);
+        }
+
         public string Address { get; set; }
         public string City { get; set; }
         public string State { get; set; }

@@ -8,7 +8,6 @@ namespace Microsoft.Office.Core
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("000C0396-0000-0000-C000-000000000046")]
-    [System.Runtime.InteropServices.TypeIdentifier]
     public interface IRibbonExtensibility
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -20,7 +19,6 @@ namespace Microsoft.Office.Core
 
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("000C0395-0000-0000-C000-000000000046")]
-    [System.Runtime.InteropServices.TypeIdentifier]
     public interface IRibbonControl
     {
         /// <summary>
@@ -39,7 +37,6 @@ namespace Microsoft.Office.Core
 
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("000C03A7-0000-0000-C000-000000000046")]
-    [System.Runtime.InteropServices.TypeIdentifier]
     public interface IRibbonUI
     {
 		/// <summary>

@@ -9,7 +9,6 @@ namespace Microsoft.Office.Interop.Outlook
     [ComImport]
     [DefaultMember("Item")]
     [Guid("0006303C-0000-0000-C000-000000000046")]
-    [TypeIdentifier]
     public interface Attachments : IEnumerable
     {
 		/// <summary>

@@ -3,7 +3,6 @@ namespace Microsoft.Office.Interop.Outlook {
     
     #pragma warning disable 1591
 
-    [System.Runtime.InteropServices.TypeIdentifierAttribute(@"00062fff-0000-0000-c000-000000000046", @"Microsoft.Office.Interop.Outlook.OlItemType")]
     public enum OlItemType {
         
         /// <summary>

@@ -1,0 +1,33 @@
+-- The table that MMCConfirmationForm writes, one row per order_id. The form sends every value as
+-- text, its dates as the picker's Value.ToString(); created and modified as yyyy-MM-dd HH:mm:ss.
+CREATE TABLE IF NOT EXISTS hearings (
+  order_id VARCHAR(255) NOT NULL PRIMARY KEY,
+  case_name TEXT,
+  type_of_matter TEXT,
+  hearing_type TEXT,
+  case_number TEXT,
+  internal_case_id TEXT,
+  date TEXT,
+  time TEXT,
+  location TEXT,
+  in_attendance TEXT,
+  covering_attorney TEXT,
+  next_hearing_date TEXT,
+  next_hearing_time TEXT,
+  dismissed TEXT,
+  outcome TEXT,
+  judgement_entered TEXT,
+  judgement_amount TEXT,
+  sale_date TEXT,
+  sale_time TEXT,
+  order_status TEXT,
+  opposing_arguments TEXT,
+  my_arguments TEXT,
+  judges_instructions TEXT,
+  hours_spent TEXT,
+  order_entered_by TEXT,
+  file_paralegal TEXT,
+  file_attorney TEXT,
+  created DATETIME NULL,
+  modified DATETIME NULL
+);
