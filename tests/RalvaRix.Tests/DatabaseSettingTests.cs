@@ -49,7 +49,7 @@ namespace RalvaRix.Tests
             form.Find<Label>("errorLbl").Text = "";
             Assert.Empty(Ui.MessageBoxes(() => form.Press("btnTestConnection")));
             Assert.Equal("All fields are required", form.Find<Label>("errorLbl").Text);
-            Assert.Equal("", ConfigurationManager.AppSettings["Table"] == "hearings" ? "" : "config changed");
+            Assert.Equal("hearings", ConfigurationManager.AppSettings["Table"]);
             form.Close();
         }
 
