@@ -132,7 +132,7 @@ namespace OutlookStandIn
                 Text = "Subject: " + Subject + "\r\nLocation: " + Location + "\r\nStart: " + Start + "\r\nEnd: " + End
                     + "\r\nAttachments: " + string.Join(", ", ((OutlookAttachments)Attachments).Select(a => a.FileName)) + "\r\n\r\n" + Body
             });
-            if (Modal is bool && (bool)Modal) window.ShowDialog(); else window.Show();
+            window.Show();
         }
     }
 

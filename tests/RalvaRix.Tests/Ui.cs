@@ -77,10 +77,10 @@ namespace RalvaRix.Tests
 
         public static Dictionary<string, object> Row(string orderId)
         {
-            using (MySqlConnection connection = new MySqlConnection("SERVER=localhost;DATABASE=ralvarix;UID=ralvarix;PASSWORD=ralvarix-pass"))
+            using (MySqlConnection connection = new MySqlConnection("SERVER=" + Database[0] + ";PORT=" + Database[1] + ";DATABASE=" + Database[2] + ";UID=" + Database[4] + ";PASSWORD=" + Database[5]))
             {
                 connection.Open();
-                MySqlCommand select = new MySqlCommand("SELECT * FROM hearings WHERE order_id = @order_id", connection);
+                MySqlCommand select = new MySqlCommand("SELECT * FROM " + Database[3] + " WHERE order_id = @order_id", connection);
                 select.Parameters.AddWithValue("@order_id", orderId);
                 using (MySqlDataReader reader = select.ExecuteReader())
                 {
