@@ -55,7 +55,7 @@ namespace RalvaRix
             txtRoomNumber.Text = objParsedPDFData.Room;
             txtHiddenGuidForExportDataForm.Text = guid;
             DateTime hearing;
-            if (DateTime.TryParse((objParsedPDFData.HearingDate + " " + objParsedPDFData.Time).Trim(), out hearing))
+            if (DateTime.TryParse((objParsedPDFData.HearingDate + " " + objParsedPDFData.Time).Trim(), System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out hearing))
             {
                 dateTimePickerHearingDate.Value = hearing;
             }

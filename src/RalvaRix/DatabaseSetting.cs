@@ -102,32 +102,35 @@ namespace RalvaRix
             errorLbl.Text = "";
             if (!string.IsNullOrEmpty(txtHost.Text) && !string.IsNullOrEmpty(txtPort.Text) && !string.IsNullOrEmpty(txtDatabaseName.Text) && !string.IsNullOrEmpty(txtTable.Text) && !string.IsNullOrEmpty(txtUserName.Text) && !string.IsNullOrEmpty(txtPassword.Text))
             {
-                // Letting the builder compose the string quotes values that contain ';' or '=',
-                // which plain concatenation would break on.
-                MySqlConnectionStringBuilder connectionBuilder = new MySqlConnectionStringBuilder();
-                connectionBuilder["SERVER"] = txtHost.Text;
-                connectionBuilder["PORT"] = txtPort.Text;
-                connectionBuilder["DATABASE"] = txtDatabaseName.Text;
-                connectionBuilder["UID"] = txtUserName.Text;
-                connectionBuilder["PASSWORD"] = txtPassword.Text;
-                string myConnectionString = connectionBuilder.ConnectionString;
-                // Doubling each backtick keeps the names inside the quoted identifiers. For
-                // example, table a`b becomes `a``b`. The count only succeeds if the database and
-                // table exist and the user can read them.
-                string Query = "SELECT COUNT(*) from `" + txtDatabaseName.Text.Replace("`", "``") + "`.`" + txtTable.Text.Replace("`", "``") + "`";
                 try
                 {
+                    // Letting the builder compose the string quotes values that contain ';' or '=',
+                    // which plain concatenation would break on.
+                    MySqlConnectionStringBuilder connectionBuilder = new MySqlConnectionStringBuilder();
+                    connectionBuilder["SERVER"] = txtHost.Text;
+                    connectionBuilder["PORT"] = txtPort.Text;
+                    connectionBuilder["DATABASE"] = txtDatabaseName.Text;
+                    connectionBuilder["UID"] = txtUserName.Text;
+                    connectionBuilder["PASSWORD"] = txtPassword.Text;
+                    string myConnectionString = connectionBuilder.ConnectionString;
+                    // Doubling each backtick keeps the names inside the quoted identifiers. For
+                    // example, table a`b becomes `a``b`. The count only succeeds if the database and
+                    // table exist and the user can read them.
+                    string Query = "SELECT COUNT(*) from `" + txtDatabaseName.Text.Replace("`", "``") + "`.`" + txtTable.Text.Replace("`", "``") + "`";
                     MySqlConnection conDataBase = new MySqlConnection(myConnectionString);
                     MySqlCommand cmdDataBase = new MySqlCommand(Query, conDataBase);
                     conDataBase.Open();
                     // Reaching the next line means the query ran. The rows are never read.
                     MySqlDataReader myReader = cmdDataBase.ExecuteReader();
+                    conDataBase.Close();
                     MessageBox.Show("Connection Test Sucessfully");
                 }
-                catch (MySqlException ex)
+                catch (Exception ex) when (ex is MySqlException || ex is ArgumentException)
                 {
-                    // Every MySqlException shows this same message, whether the cause is the host,
-                    // the port, the database, the table or the password.
+                    // Every MySqlException, and the builder's ArgumentException for a value of
+                    // the wrong type such as a port that is not a number, shows this same message,
+                    // whether the cause is the host, the port, the database, the table or the
+                    // password.
                     MessageBox.Show("The credentials are not correct. Please check and try again.");
                 }
             }

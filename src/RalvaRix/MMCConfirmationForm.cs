@@ -117,8 +117,8 @@ namespace RalvaRix
                 // A null or empty date leaves the picker blank on screen.
                 if (string.IsNullOrEmpty(objParsedEmailData.Date))
                 {
-                    // A single-space custom format only hides the text. Value keeps whatever it
-                    // held, and AddOrderParameters saves that value.
+                    // A single-space custom format hides the text, and AddOrderParameters then
+                    // saves an empty date.
                     dtpickerDate.Format = DateTimePickerFormat.Custom;
                     dtpickerDate.CustomFormat = " ";
                     HearingDate = string.Empty;
@@ -127,16 +127,15 @@ namespace RalvaRix
                 {
                     try
                     {
-                        // Convert.ToDateTime parses with the current culture.
-                        dtpickerDate.Value = ((objParsedEmailData.Date != null) ? Convert.ToDateTime(objParsedEmailData.Date) : DateTime.UtcNow);
+                        // The email's dates are month-first, so they are parsed with the invariant
+                        // culture, whatever the user's culture is.
+                        dtpickerDate.Value = ((objParsedEmailData.Date != null) ? Convert.ToDateTime(objParsedEmailData.Date, System.Globalization.CultureInfo.InvariantCulture) : DateTime.UtcNow);
                         HearingDate = dtpickerDate.Value.ToString();
                     }
                     catch (Exception)
                     {
-                        // Retries the text as month-first, for cases where the culture parse
-                        // failed, such as a day-first culture given a second number above 12. If
-                        // this parse also fails, the outer catch reports it and the constructor
-                        // stops here.
+                        // Retries the text as exactly month-first. If this parse also fails, the
+                        // outer catch reports it and the constructor stops here.
                         DateTime dt = DateTime.ParseExact(objParsedEmailData.Date, "MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                         dtpickerDate.Value = Convert.ToDateTime(dt);
                         HearingDate = dtpickerDate.Value.ToString();
@@ -148,8 +147,8 @@ namespace RalvaRix
                 txtInAttendance.Text = objParsedEmailData.InAttendance;
                 txtCoveringAttorney.Text = objParsedEmailData.CoveringAttorney;
                 #region NextHearingDate            
-                // Same handling as the hearing date: a blank display when missing, a culture parse
-                // first, then month-first.
+                // Same handling as the hearing date: a blank display when missing, an invariant
+                // culture parse first, then month-first.
                 if (string.IsNullOrEmpty(objParsedEmailData.NextHearingDate))
                 {
                     dtpNextHearingDate.Format = DateTimePickerFormat.Custom;
@@ -160,7 +159,7 @@ namespace RalvaRix
                 {
                     try
                     {
-                        dtpNextHearingDate.Value = ((objParsedEmailData.NextHearingDate != null) ? Convert.ToDateTime(objParsedEmailData.NextHearingDate) : DateTime.UtcNow);
+                        dtpNextHearingDate.Value = ((objParsedEmailData.NextHearingDate != null) ? Convert.ToDateTime(objParsedEmailData.NextHearingDate, System.Globalization.CultureInfo.InvariantCulture) : DateTime.UtcNow);
                         HearingDate = dtpNextHearingDate.Value.ToString();
                     }
                     catch (Exception)
@@ -177,8 +176,8 @@ namespace RalvaRix
                 txtJudgement.Text = objParsedEmailData.JudgementEntered;
                 txtJudgementAmount.Text = objParsedEmailData.JudgementAmount;
                 #region SaleDate           
-                // Same handling as the hearing date: a blank display when missing, a culture parse
-                // first, then month-first.
+                // Same handling as the hearing date: a blank display when missing, an invariant
+                // culture parse first, then month-first.
                 if (string.IsNullOrEmpty(objParsedEmailData.SaleDate))
                 {
                     dtpSaleDate.Format = DateTimePickerFormat.Custom;
@@ -189,7 +188,7 @@ namespace RalvaRix
                 {
                     try
                     {
-                        dtpSaleDate.Value = ((objParsedEmailData.SaleDate != null) ? Convert.ToDateTime(objParsedEmailData.SaleDate) : DateTime.UtcNow);
+                        dtpSaleDate.Value = ((objParsedEmailData.SaleDate != null) ? Convert.ToDateTime(objParsedEmailData.SaleDate, System.Globalization.CultureInfo.InvariantCulture) : DateTime.UtcNow);
                         HearingDate = dtpSaleDate.Value.ToString();
                     }
                     catch (Exception)
@@ -346,19 +345,19 @@ namespace RalvaRix
             cmd.Parameters.AddWithValue("@case_number", txtCaseNumber.Text);
             cmd.Parameters.AddWithValue("@internal_case_id", txtInternalCaseId.Text);
             // Each date is sent as the picker's Value.ToString(), so its text follows the user's
-            // regional settings. A picker shown blank still sends its current value.
-            cmd.Parameters.AddWithValue("@date", dtpickerDate.Value.ToString());
+            // regional settings. A picker shown blank (custom format) sends an empty date.
+            cmd.Parameters.AddWithValue("@date", dtpickerDate.Format == DateTimePickerFormat.Custom ? string.Empty : dtpickerDate.Value.ToString());
             cmd.Parameters.AddWithValue("@time", txtTime.Text);
             cmd.Parameters.AddWithValue("@location", txtLocation.Text);
             cmd.Parameters.AddWithValue("@in_attendance", txtInAttendance.Text);
             cmd.Parameters.AddWithValue("@covering_attorney", txtCoveringAttorney.Text);
-            cmd.Parameters.AddWithValue("@next_hearing_date", dtpNextHearingDate.Value.ToString());
+            cmd.Parameters.AddWithValue("@next_hearing_date", dtpNextHearingDate.Format == DateTimePickerFormat.Custom ? string.Empty : dtpNextHearingDate.Value.ToString());
             cmd.Parameters.AddWithValue("@next_hearing_time", txtNextHearingTime.Text);
             cmd.Parameters.AddWithValue("@dismissed", txtDismissed.Text);
             cmd.Parameters.AddWithValue("@outcome", txtOutcome.Text);
             cmd.Parameters.AddWithValue("@judgement_entered", txtJudgement.Text);
             cmd.Parameters.AddWithValue("@judgement_amount", txtJudgementAmount.Text);
-            cmd.Parameters.AddWithValue("@sale_date", dtpSaleDate.Value.ToString());
+            cmd.Parameters.AddWithValue("@sale_date", dtpSaleDate.Format == DateTimePickerFormat.Custom ? string.Empty : dtpSaleDate.Value.ToString());
             cmd.Parameters.AddWithValue("@sale_time", txtSaleTime.Text);
             cmd.Parameters.AddWithValue("@order_status", txtOrderStatus.Text);
             cmd.Parameters.AddWithValue("@opposing_arguments", txtOpposingArgument.Text);
@@ -396,9 +395,22 @@ namespace RalvaRix
             smtp.Host = ConfigurationManager.AppSettings["SmtpHost"];
             smtp.Port = Convert.ToInt32(ConfigurationManager.AppSettings["SmtpPort"]);
             smtp.UseDefaultCredentials = false;
-            smtp.Credentials = new System.Net.NetworkCredential("sender@mailer.example", "<SMTP_PASSWORD>");
+            smtp.Credentials = new System.Net.NetworkCredential(ConfigurationManager.AppSettings["SmtpUsername"], ConfigurationManager.AppSettings["SmtpPassword"]);
             smtp.EnableSsl = true;
-            smtp.Send(mm);
+            try
+            {
+                smtp.Send(mm);
+            }
+            catch (Exception)
+            {
+                // A report that cannot be sent (no network, login refused) is dropped: the error
+                // itself has already been shown, and this runs inside the caller's catch.
+            }
+            finally
+            {
+                mm.Dispose();
+                smtp.Dispose();
+            }
         }
         /// <summary>
         /// Clean up any resources being used.

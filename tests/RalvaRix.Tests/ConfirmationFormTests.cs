@@ -1,7 +1,6 @@
 using OutlookStandIn;
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -99,25 +98,22 @@ namespace RalvaRix.Tests
         }
 
         [Fact]
-        public void ADateThatTheCultureCannotReadIsReadAsMonthDayYear()
+        public void DatesAreReadMonthFirstInADayFirstCultureAndAMissingOneIsSavedEmpty()
         {
             Ui.Configure(Ui.Database);
-            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
-            try
-            {
-                Assert.Empty(OpenFromEmail(Email(NewOrderId())));
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = culture;
-            }
+            string orderId = NewOrderId();
+            Ui.InCulture("en-GB", () => Assert.Empty(OpenFromEmail(Email(orderId))));
             MMCConfirmationForm form = Ui.OpenForm<MMCConfirmationForm>();
             Assert.Equal(new DateTime(2027, 1, 15), form.Find<DateTimePicker>("dtpickerDate").Value.Date);
             Assert.Equal(new DateTime(2027, 2, 20), form.Find<DateTimePicker>("dtpNextHearingDate").Value.Date);
-            // A date that the culture reads is taken as the culture reads it.
-            Assert.Equal(new DateTime(2027, 10, 3), form.Find<DateTimePicker>("dtpSaleDate").Value.Date);
+            Assert.Equal(new DateTime(2027, 3, 10), form.Find<DateTimePicker>("dtpSaleDate").Value.Date);
             form.Close();
+
+            Assert.Empty(OpenFromEmail(Email(orderId).Replace("Sale Date: 03/10/2027\r\n", "")));
+            Ui.OpenForm<MMCConfirmationForm>().Close();
+            var row = Ui.Row(orderId);
+            Assert.Equal("", row["sale_date"]);
+            Assert.NotEqual("", row["date"]);
         }
 
         [Fact]
@@ -144,6 +140,17 @@ namespace RalvaRix.Tests
             Assert.Contains("Exception: " + shown[0], report);
             Assert.Contains("Process: MMC ConfirmationPage Method", report);
             Assert.Contains("Outlook: " + Ui.Outlook.Version, report);
+        }
+
+        [Fact]
+        public void AReportThatCannotBeSentLeavesTheErrorShownAndTheFormOpen()
+        {
+            Ui.Configure(Ui.Database.Take(5).Concat(new[] { "wrong-password" }).ToArray(), "SmtpHost", "localhost", "SmtpPort", "9");
+            Assert.Contains("Access denied", Assert.Single(OpenFromEmail(Email(NewOrderId()))));
+            MMCConfirmationForm form = Ui.OpenForm<MMCConfirmationForm>();
+            Assert.Contains("Access denied", Assert.Single(Ui.MessageBoxes(() => form.Press("btnSubmit"))));
+            Assert.False(form.IsDisposed);
+            form.Close();
         }
     }
 }

@@ -52,7 +52,8 @@ namespace RalvaRix.Tests
         [Fact]
         public void TheHearingDateAndTimeAreCombinedAndEitherMayBeMissing()
         {
-            ConfirmationPage page = OpenFromAttachment(Notice("Hearing Date: 02/03/2027", "Judge: Hon. Lee"));
+            ConfirmationPage page = null;
+            Ui.InCulture("en-GB", () => page = OpenFromAttachment(Notice("Hearing Date: 02/03/2027", "Judge: Hon. Lee")));
             Assert.Equal(new DateTime(2027, 2, 3), page.dateTimePickerHearingDate.Value);
             Assert.Equal("", page.txtCaseName.Text);
             page.Close();

@@ -54,12 +54,14 @@ namespace RalvaRix.Tests
         }
 
         [Fact]
-        public void TestConnectionCountsTheTableWithTheRightPasswordAndRefusesAWrongOne()
+        public void TestConnectionCountsTheTableWithTheRightSettingsAndRefusesAWrongPasswordOrPort()
         {
             Ui.Configure(Ui.Database);
             DatabaseSetting form = OpenFromRibbon();
             Assert.Equal(new[] { "Connection Test Sucessfully" }, Ui.MessageBoxes(() => form.Press("btnTestConnection")));
             form.Find<TextBox>("txtPassword").Text = "wrong";
+            Assert.Equal(new[] { "The credentials are not correct. Please check and try again." }, Ui.MessageBoxes(() => form.Press("btnTestConnection")));
+            form.Find<TextBox>("txtPort").Text = "not-a-port";
             Assert.Equal(new[] { "The credentials are not correct. Please check and try again." }, Ui.MessageBoxes(() => form.Press("btnTestConnection")));
             form.Close();
         }

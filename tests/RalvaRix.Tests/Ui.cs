@@ -4,6 +4,7 @@ using RalvaRix;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -62,6 +63,21 @@ namespace RalvaRix.Tests
                 action();
             }
             return texts;
+        }
+
+        /// <summary>Runs the action with the thread's culture set to the one named.</summary>
+        public static void InCulture(string name, Action action)
+        {
+            CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo(name);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         public static T OpenForm<T>() where T : Form => Application.OpenForms.OfType<T>().Last();
