@@ -121,7 +121,7 @@ namespace RalvaRix
                     MySqlCommand cmdDataBase = new MySqlCommand(Query, conDataBase);
                     conDataBase.Open();
                     // Reaching the next line means the query ran. The rows are never read.
-                    MySqlDataReader myReader = cmdDataBase.ExecuteReader();
+                    cmdDataBase.ExecuteReader();
                     conDataBase.Close();
                     MessageBox.Show("Connection Test Sucessfully");
                 }

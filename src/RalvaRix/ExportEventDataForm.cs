@@ -69,7 +69,7 @@ namespace RalvaRix
                 fnExportEventData();            }
             catch (System.Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -80,7 +80,7 @@ namespace RalvaRix
            string date = objConfirmationPage.dateTimePickerHearingDate.Value.ToShortDateString();
             string time = objConfirmationPage.dateTimePickerHearingDate.Value.ToShortTimeString();
             
-             ExportPDFData pDFData = new ExportPDFData
+             ExportPDFData exportData = new ExportPDFData
              {
                 CaseName  = objConfirmationPage.txtCaseName.Text !=null? objConfirmationPage.txtCaseName.Text : string.Empty,
                 CaseNumber = objConfirmationPage.txtCaseNumber.Text != null? objConfirmationPage.txtCaseNumber.Text : string.Empty,
@@ -95,8 +95,6 @@ namespace RalvaRix
              };
            
          
-            string newText=string.Empty, objectNew="",objectNew2="";
-           
             // Index 0 and 1 match the order of the "XML" and "JSON" items. Any other index leaves
             // the box empty.
             switch(dataTypeListBox.SelectedIndex)
@@ -107,22 +105,14 @@ namespace RalvaRix
                     // StringWriter reports UTF-16, so the XML declaration states encoding="utf-16"
                     // whatever encoding is used later.
                     XmlSerializer serializer = new XmlSerializer(typeof(ExportPDFData));
-                    serializer.Serialize(stringWriter, pDFData);
-                    string str = stringWriter.ToString();
-                    objectNew = string.Empty;
+                    serializer.Serialize(stringWriter, exportData);
                     // The box was cleared at the start of the click, so the result is a single
                     // space followed by the serialized text.
-                    objectNew = txtShowExportData.Text;
-                    objectNew += " ";
-                    objectNew2 = objectNew+ str;
-                    txtShowExportData.Text = objectNew2;
+                    txtShowExportData.Text += " " + stringWriter.ToString();
                     break;
                 case 1:
-                    var json = new JavaScriptSerializer().Serialize(pDFData);
-                    objectNew = txtShowExportData.Text;
-                    objectNew += " ";
-                    objectNew2 = objectNew + json;
-                    txtShowExportData.Text = objectNew2;
+                    var json = new JavaScriptSerializer().Serialize(exportData);
+                    txtShowExportData.Text += " " + json;
                     break;
             }
         }

@@ -136,8 +136,7 @@ namespace RalvaRix
                     {
                         // Retries the text as exactly month-first. If this parse also fails, the
                         // outer catch reports it and the constructor stops here.
-                        DateTime dt = DateTime.ParseExact(objParsedEmailData.Date, "MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
-                        dtpickerDate.Value = Convert.ToDateTime(dt);
+                        dtpickerDate.Value = DateTime.ParseExact(objParsedEmailData.Date, "MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                         HearingDate = dtpickerDate.Value.ToString();
                     }
                 }
@@ -164,8 +163,7 @@ namespace RalvaRix
                     }
                     catch (Exception)
                     {
-                        DateTime dt = DateTime.ParseExact(objParsedEmailData.NextHearingDate, "MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
-                        dtpNextHearingDate.Value = Convert.ToDateTime(dt);
+                        dtpNextHearingDate.Value = DateTime.ParseExact(objParsedEmailData.NextHearingDate, "MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                         HearingDate = dtpNextHearingDate.Value.ToString();
                     }
                 }
@@ -193,8 +191,7 @@ namespace RalvaRix
                     }
                     catch (Exception)
                     {
-                        DateTime dt = DateTime.ParseExact(objParsedEmailData.SaleDate, "MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
-                        dtpSaleDate.Value = Convert.ToDateTime(dt);
+                        dtpSaleDate.Value = DateTime.ParseExact(objParsedEmailData.SaleDate, "MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                         HearingDate = dtpSaleDate.Value.ToString();
                     }
                 }
@@ -262,9 +259,8 @@ namespace RalvaRix
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
-                String ErrorMessage = ex.Message.ToString();
                 String ProcessLocation ="MMC ConfirmationPage Method";
-                TrackException(ErrorMessage, ProcessLocation);
+                TrackException(ex.Message, ProcessLocation);
             }
         }
         /// <summary>
@@ -326,9 +322,8 @@ namespace RalvaRix
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
-                String ErrorMessage = ex.Message.ToString();
                 String ProcessLocation = "MMC ConfirmationPage Submit Method";
-                TrackException(ErrorMessage, ProcessLocation);
+                TrackException(ex.Message, ProcessLocation);
             }
         }
         /// <summary>
@@ -379,7 +374,7 @@ namespace RalvaRix
             string OSVersion = Environment.OSVersion.ToString();
             // Environment.StackTrace is the stack at this call, inside the catch block. It is not
             // the stack of the caught exception, whose message is the only part passed in.
-            string StackTrace = Environment.StackTrace.ToString();
+            string StackTrace = Environment.StackTrace;
             // Version string of the host mail application, read through the add-in's global
             // instance.
             string OutlookVersion = Globals.ThisAddIn.Application.Version;
